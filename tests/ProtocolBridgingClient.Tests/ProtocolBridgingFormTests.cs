@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 using ProtocolBridgingClient;
 using Xunit;
@@ -22,6 +25,25 @@ namespace ProtocolBridgingClient.Tests
 
             Assert.NotEqual("", text);
             Assert.DoesNotContain("Customer ID", text);
+        }
+
+        [Fact]
+        public void ShowsBothCustomersThroughTheHostedServices()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CustomerService.exe");
+            Process host = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"")
+                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+            try
+            {
+                host.StandardOutput.ReadLine();
+                Assert.Equal("Customer ID = jd0000001 Premium CustomerName = Jane Doe CustomerCreditRating = Good" + "\n"
+                    + "Customer ID = js0000002 Ordinary CustomerName = John Smith CustomerCreditRating = Bad", ShownText());
+            }
+            finally
+            {
+                host.StandardInput.WriteLine();
+                host.WaitForExit();
+            }
         }
     }
 }
