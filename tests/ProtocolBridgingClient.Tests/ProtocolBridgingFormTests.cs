@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Windows.Forms;
-using ProtocolBridgingClient;
 using Xunit;
 
 namespace ProtocolBridgingClient.Tests

@@ -15,7 +15,7 @@ namespace CustomerService
         {
             //customers with a good credit rating go to the premium service, all others to the ordinary one
             string address = cust.CustomerCreditRating == "Good" ? PremiumAddress : OrdinaryAddress;
-            ICustomer obj = ChannelFactory<ICustomer>.CreateChannel(new NetTcpBinding(SecurityMode.None), new EndpointAddress(address));
+            ICustomer obj = ChannelFactory<ICustomer>.CreateChannel(new NetTcpBinding(), new EndpointAddress(address));
             string data = obj.GetCustomerDetails(cust);
             ((IClientChannel)obj).Close();
             return data;
@@ -24,9 +24,9 @@ namespace CustomerService
         static void Main()
         {
             ServiceHost premium = new ServiceHost(typeof(PremiumCustomerService.PremiumCustomerService));
-            premium.AddServiceEndpoint(typeof(ICustomer), new NetTcpBinding(SecurityMode.None), PremiumAddress);
+            premium.AddServiceEndpoint(typeof(ICustomer), new NetTcpBinding(), PremiumAddress);
             ServiceHost ordinary = new ServiceHost(typeof(OrdinaryCustomerService.OrdinaryCustomerService));
-            ordinary.AddServiceEndpoint(typeof(ICustomer), new NetTcpBinding(SecurityMode.None), OrdinaryAddress);
+            ordinary.AddServiceEndpoint(typeof(ICustomer), new NetTcpBinding(), OrdinaryAddress);
             ServiceHost bridge = new ServiceHost(typeof(CustomerService));
             bridge.AddServiceEndpoint(typeof(ICustomer), new BasicHttpBinding(), "http://localhost/CustomerService/CustomerService.svc");
             premium.Open();
