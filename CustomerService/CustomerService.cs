@@ -15,9 +15,9 @@ namespace CustomerService
         {
             //customers with a good credit rating go to the premium service, all others to the ordinary one
             string address = cust.CustomerCreditRating == "Good" ? PremiumAddress : OrdinaryAddress;
-            ICustomer obj = ChannelFactory<ICustomer>.CreateChannel(new NetTcpBinding(), new EndpointAddress(address));
-            string data = obj.GetCustomerDetails(cust);
-            ((IClientChannel)obj).Close();
+            ICustomer channel = ChannelFactory<ICustomer>.CreateChannel(new NetTcpBinding(), new EndpointAddress(address));
+            string data = channel.GetCustomerDetails(cust);
+            ((IClientChannel)channel).Close();
             return data;
         }
 

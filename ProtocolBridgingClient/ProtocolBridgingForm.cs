@@ -22,13 +22,13 @@ namespace ProtocolBridgingClient
                 EndpointAddress endpointAddress =
                     new EndpointAddress("http://localhost/CustomerService/CustomerService.svc");
                 //channel factory which is used to call service operation
-                ICustomer obj = ChannelFactory<ICustomer>.CreateChannel(binding, endpointAddress);
+                ICustomer channel = ChannelFactory<ICustomer>.CreateChannel(binding, endpointAddress);
 
                 Customer c1 = new Customer() { CustomerID = "jd0000001", CustomerName = "Jane Doe", CustomerCreditRating = "Good" };
                 Customer c2 = new Customer() { CustomerID = "js0000002", CustomerName = "John Smith", CustomerCreditRating = "Bad" };
 
-                string data1 = obj.GetCustomerDetails(c1);
-                string data2 = obj.GetCustomerDetails(c2);
+                string data1 = channel.GetCustomerDetails(c1);
+                string data2 = channel.GetCustomerDetails(c2);
 
                 txtCustomer.Text = data1 + "\n" + data2;
             }
